@@ -11,12 +11,24 @@ namespace WindowsFormsApplication1
     {
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button button2;
+        private System.Windows.Forms.Button button3;
 
         public Form1() { InitializeComponent(); }
 
         private void button1_Click(object sender, EventArgs e)
         {
             new Form4().Show(this);
+        }
+
+        private void button2_Click(object sender, EventArgs e)
+        {
+            new HopeAccessorySelector().Show(this);
+        }
+
+        private void button3_Click(object sender, EventArgs e)
+        {
+            new VanilleAccessorySelector().Show(this);
         }
 
         protected override void Dispose(bool disposing)
@@ -29,6 +41,8 @@ namespace WindowsFormsApplication1
         private void InitializeComponent()
         {
             this.button1 = new System.Windows.Forms.Button();
+            this.button2 = new System.Windows.Forms.Button();
+            this.button3 = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
             // button1
@@ -42,12 +56,36 @@ namespace WindowsFormsApplication1
             this.button1.UseVisualStyleBackColor = true;
             this.button1.Click += new System.EventHandler(this.button1_Click);
             // 
+            // button2
+            // 
+            this.button2.ForeColor = System.Drawing.Color.Black;
+            this.button2.Location = new System.Drawing.Point(12, 41);
+            this.button2.Name = "button2";
+            this.button2.Size = new System.Drawing.Size(160, 23);
+            this.button2.TabIndex = 1;
+            this.button2.Text = "Hope's Accessories";
+            this.button2.UseVisualStyleBackColor = true;
+            this.button2.Click += new System.EventHandler(this.button2_Click);
+            // 
+            // button3
+            // 
+            this.button3.ForeColor = System.Drawing.Color.Black;
+            this.button3.Location = new System.Drawing.Point(12, 70);
+            this.button3.Name = "button3";
+            this.button3.Size = new System.Drawing.Size(160, 23);
+            this.button3.TabIndex = 2;
+            this.button3.Text = "Vanille's Accessories";
+            this.button3.UseVisualStyleBackColor = true;
+            this.button3.Click += new System.EventHandler(this.button3_Click);
+            // 
             // Form1
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.Black;
-            this.ClientSize = new System.Drawing.Size(184, 47);
+            this.ClientSize = new System.Drawing.Size(184, 105);
+            this.Controls.Add(this.button3);
+            this.Controls.Add(this.button2);
             this.Controls.Add(this.button1);
             this.ForeColor = System.Drawing.Color.White;
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.Fixed3D;
