@@ -1,5 +1,4 @@
 using System;
-using CLKsFATXLib;
 using System.Windows.Forms;
 
 namespace WindowsFormsApplication1
@@ -19,6 +18,16 @@ namespace WindowsFormsApplication1
         /// path from this has to handle null.
         /// </summary>
         private string tempPath = Environment.GetEnvironmentVariable("TEMP");
+
+        /// <summary>
+        /// The main window that opened this one, kept by the constructor.
+        /// </summary>
+        private Form1 m_parent;
+
+        /// <summary>
+        /// How many identifiers button3_Click has written, counted over every click.
+        /// </summary>
+        private int abilityCount;
 
         /// <summary>
         /// A one-element array holding a single zero byte, sized for a one-byte write.
