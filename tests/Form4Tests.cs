@@ -9,24 +9,21 @@ namespace WindowsFormsApplication1.Tests
     {
         const int Section = 337880;
 
-        static void PutMaterial(byte[] data, int position, int number, uint count)
-        {
-            Encoding.ASCII.GetBytes("material_a" + number.ToString("000")).CopyTo(data, Section + position);
-            SaveFile.PutBigEndian(data, Section + position + 14, count);
-        }
-
-        /// <summary>A save whose bytes outside the section are not zero, with four materials in it.</summary>
-        static byte[] MakeSave()
+        /// <summary>A save whose bytes outside the section are not zero, with these materials in the section.</summary>
+        static byte[] MakeSave(params (int position, int number, uint count)[] materials)
         {
             byte[] data = Enumerable.Range(0, 340000).Select(i => (byte)(i * 7 + 1)).ToArray();
             for (int i = 0; i < 960; i++)
                 data[Section + i] = 0;
-            PutMaterial(data, 0, 0, 5);
-            PutMaterial(data, 18, 10, 7);
-            PutMaterial(data, 100, 39, 123);
-            PutMaterial(data, 501, 5, 42);
+            foreach (var m in materials)
+            {
+                Encoding.ASCII.GetBytes("material_a" + m.number.ToString("000")).CopyTo(data, Section + m.position);
+                SaveFile.PutBigEndian(data, Section + m.position + 14, m.count);
+            }
             return data;
         }
+
+        static byte[] MakeSave() => MakeSave((0, 0, 5), (18, 10, 7), (100, 39, 123), (501, 5, 42));
 
         static decimal Count(Form form, string control) => SaveFile.Find<NumericUpDown>(form, control).Value;
 
@@ -74,8 +71,7 @@ namespace WindowsFormsApplication1.Tests
         [Fact]
         public void SaveRepacksTheSectionAndDropsZeroCounts()
         {
-            byte[] before = MakeSave();
-            using (var save = new SaveFile(before))
+            using (var save = new SaveFile(MakeSave()))
             {
                 Form4 form = save.Open<Form4>("Monster Materials");
                 SaveFile.Find<NumericUpDown>(form, "numericUpDown95").Value = 0; // a010
@@ -83,14 +79,8 @@ namespace WindowsFormsApplication1.Tests
                 SaveFile.Find<Button>(form, "button2").PerformClick();
                 Assert.True(form.IsDisposed);
 
-                byte[] expected = (byte[])before.Clone();
-                for (int i = 0; i < 960; i++)
-                    expected[Section + i] = 0;
                 // button2_Click's order: a000, a039, a005, a001, 18 bytes an entry.
-                PutMaterial(expected, 0, 0, 5);
-                PutMaterial(expected, 18, 39, 123);
-                PutMaterial(expected, 36, 5, 42);
-                PutMaterial(expected, 54, 1, 8);
+                byte[] expected = MakeSave((0, 0, 5), (18, 39, 123), (36, 5, 42), (54, 1, 8));
                 Assert.Equal(expected, save.Bytes);
 
                 Form4 again = save.Open<Form4>("Monster Materials");
