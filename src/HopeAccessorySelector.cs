@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.IO;
+using System.Text;
 using System.Windows.Forms;
 
 namespace WindowsFormsApplication1
@@ -1483,40 +1484,48 @@ namespace WindowsFormsApplication1
         private void HopeAccessorySelector_Load(object sender, EventArgs e)
         {
             var fileStream = new FileStream(tempPath + "\\APP.DAT", FileMode.Open, FileAccess.Read);
-            int num = 365888;
-            fileStream.Seek(num, SeekOrigin.Begin);
-            accessoriesInInventoryList.Clear();
-            for (int index = 0; index < 300; ++index)
+            try
             {
-                fileStream.Read(accessoryReadTest, 0, 11);
-                readAccessorySlot();
-                fileStream.Seek(7L, SeekOrigin.Current);
+                int num = 365888;
+                fileStream.Seek(num, SeekOrigin.Begin);
+                accessoriesInInventoryList.Clear();
+                for (int index = 0; index < 300; ++index)
+                {
+                    fileStream.Read(accessoryReadTest, 0, 11);
+                    readAccessorySlot();
+                    if (accessoriesInInventoryList.Count == index)
+                        accessoriesInInventoryList.Add(Encoding.ASCII.GetString(accessoryReadTest));
+                    fileStream.Seek(7L, SeekOrigin.Current);
+                }
+                comboBox1.Items.Clear();
+                comboBox2.Items.Clear();
+                comboBox3.Items.Clear();
+                comboBox4.Items.Clear();
+                comboBox1.Items.AddRange(accessoriesInInventoryList.ToArray());
+                comboBox1.Items.Add("None");
+                comboBox2.Items.AddRange(accessoriesInInventoryList.ToArray());
+                comboBox2.Items.Add("None");
+                comboBox3.Items.AddRange(accessoriesInInventoryList.ToArray());
+                comboBox3.Items.Add("None");
+                comboBox4.Items.AddRange(accessoriesInInventoryList.ToArray());
+                comboBox4.Items.Add("None");
+                fileStream.Seek(192940L, SeekOrigin.Begin);
+                fileStream.Read(slotTestByte, 0, 4);
+                getEquippedAccessory(ref comboBox1);
+                fileStream.Seek(192944L, SeekOrigin.Begin);
+                fileStream.Read(slotTestByte, 0, 4);
+                getEquippedAccessory(ref comboBox2);
+                fileStream.Seek(192948L, SeekOrigin.Begin);
+                fileStream.Read(slotTestByte, 0, 4);
+                getEquippedAccessory(ref comboBox3);
+                fileStream.Seek(192952L, SeekOrigin.Begin);
+                fileStream.Read(slotTestByte, 0, 4);
+                getEquippedAccessory(ref comboBox4);
             }
-            comboBox1.Items.Clear();
-            comboBox2.Items.Clear();
-            comboBox3.Items.Clear();
-            comboBox4.Items.Clear();
-            comboBox1.Items.AddRange(accessoriesInInventoryList.ToArray());
-            comboBox1.Items.Add("None");
-            comboBox2.Items.AddRange(accessoriesInInventoryList.ToArray());
-            comboBox2.Items.Add("None");
-            comboBox3.Items.AddRange(accessoriesInInventoryList.ToArray());
-            comboBox3.Items.Add("None");
-            comboBox4.Items.AddRange(accessoriesInInventoryList.ToArray());
-            comboBox4.Items.Add("None");
-            fileStream.Seek(192940L, SeekOrigin.Begin);
-            fileStream.Read(slotTestByte, 0, 4);
-            getEquippedAccessory(ref comboBox1);
-            fileStream.Seek(192944L, SeekOrigin.Begin);
-            fileStream.Read(slotTestByte, 0, 4);
-            getEquippedAccessory(ref comboBox2);
-            fileStream.Seek(192948L, SeekOrigin.Begin);
-            fileStream.Read(slotTestByte, 0, 4);
-            getEquippedAccessory(ref comboBox3);
-            fileStream.Seek(192952L, SeekOrigin.Begin);
-            fileStream.Read(slotTestByte, 0, 4);
-            getEquippedAccessory(ref comboBox4);
-            fileStream.Close();
+            finally
+            {
+                fileStream.Close();
+            }
         }
 
         private void button1_Click(object sender, EventArgs e)
@@ -2483,6 +2492,8 @@ namespace WindowsFormsApplication1
 
         private void writeAccessorySlot(ref ComboBox comboBoxName, ref FileStream fileStreamName)
         {
+            if (comboBoxName.SelectedIndex == -1)
+                fileStreamName.Seek(4L, SeekOrigin.Current);
             if (comboBoxName.SelectedIndex == 0)
                 fileStreamName.Write(accIn0000, 0, 4);
             if (comboBoxName.SelectedIndex == 1)

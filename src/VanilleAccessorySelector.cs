@@ -1443,79 +1443,90 @@ namespace WindowsFormsApplication1
             // Opened read-only, so loading leaves the save untouched. Throws FileNotFoundException
             // if APP.DAT is missing.
             FileStream APPDAT = new FileStream(tempPath + "\\APP.DAT", FileMode.Open, FileAccess.Read);
-            // Start with the Accessory file slots, seek to the first one.
-            int offset = 0x059540;
-            // Record 0 of the 300-record inventory block. The equipped-slot values read below
-            // count through these records in this order.
-            APPDAT.Seek(offset, SeekOrigin.Begin);
-            // Clear the accessory box items List.
-            accessoriesInInventoryList.Clear();
-            // Read through our accessories, check to see what they are and add them to the accessoriesInInventoryList List.
-            for (int i = 0; i < 300; i++)
+            try
             {
-                // Must come before readAccessorySlot, which compares the shared accessoryReadTest
-                // buffer and does not touch the stream.
-                APPDAT.Read(accessoryReadTest, 0, 11);
-                readAccessorySlot();
-                // Each inventory record is 18 bytes: 11 are compared and 7 are skipped. Record i
-                // starts at 0x059540 + 18 * i, so record 299 starts at 0x05AA46 and the 300
-                // records end at 0x05AA58.
-                APPDAT.Seek(7, SeekOrigin.Current);
+                // Start with the Accessory file slots, seek to the first one.
+                int offset = 0x059540;
+                // Record 0 of the 300-record inventory block. The equipped-slot values read below
+                // count through these records in this order.
+                APPDAT.Seek(offset, SeekOrigin.Begin);
+                // Clear the accessory box items List.
+                accessoriesInInventoryList.Clear();
+                // Read through our accessories, check to see what they are and add them to the accessoriesInInventoryList List.
+                for (int i = 0; i < 300; i++)
+                {
+                    // Must come before readAccessorySlot, which compares the shared accessoryReadTest
+                    // buffer and does not touch the stream.
+                    APPDAT.Read(accessoryReadTest, 0, 11);
+                    readAccessorySlot();
+                    // A record that matches no pattern is listed under its own 11 bytes, so it
+                    // still takes one index.
+                    if (accessoriesInInventoryList.Count == i)
+                    {
+                        accessoriesInInventoryList.Add(Encoding.ASCII.GetString(accessoryReadTest));
+                    }
+                    // Each inventory record is 18 bytes: 11 are compared and 7 are skipped. Record i
+                    // starts at 0x059540 + 18 * i, so record 299 starts at 0x05AA46 and the 300
+                    // records end at 0x05AA58.
+                    APPDAT.Seek(7, SeekOrigin.Current);
+                }
+
+                // Clear all our accessory combo boxes first.
+                comboBox1.Items.Clear();
+                comboBox2.Items.Clear();
+                comboBox3.Items.Clear();
+                comboBox4.Items.Clear();
+
+
+
+                // Add the accessorybox items from the accessoriesInInventoryList List to our combo boxes.
+                comboBox1.Items.AddRange(accessoriesInInventoryList.ToArray());
+                // "None" lands at an index equal to the list count, 300, since every one of the 300
+                // inventory records added exactly one entry. The equipped-slot code treats index 300
+                // as "None".
+                comboBox1.Items.Add("None");
+
+                comboBox2.Items.AddRange(accessoriesInInventoryList.ToArray());
+                comboBox2.Items.Add("None");
+
+                comboBox3.Items.AddRange(accessoriesInInventoryList.ToArray());
+                comboBox3.Items.Add("None");
+
+                comboBox4.Items.AddRange(accessoriesInInventoryList.ToArray());
+                comboBox4.Items.Add("None");
+
+                // Check the game for what accessories Vanille has equipped in each slot.
+
+                // Equipped accessory slot 1.
+                APPDAT.Seek(0x038A4C, SeekOrigin.Begin);
+                // The four slots are consecutive 4-byte values starting at 0x038A4C, and the save
+                // handler writes the same four in the same order.
+                APPDAT.Read(slotTestByte, 0, 4);
+                // The comboboxes must be filled before this call, because setting SelectedIndex past
+                // Items.Count - 1 throws ArgumentOutOfRangeException.
+                getEquippedAccessory(ref comboBox1);
+
+                // Equipped accessory slot 2.
+                APPDAT.Seek(0x038A50, SeekOrigin.Begin);
+                APPDAT.Read(slotTestByte, 0, 4);
+                getEquippedAccessory(ref comboBox2);
+
+                // Equipped accessory slot 3.
+                APPDAT.Seek(0x038A54, SeekOrigin.Begin);
+                APPDAT.Read(slotTestByte, 0, 4);
+                getEquippedAccessory(ref comboBox3);
+
+                // Equipped accessory slot 4.
+                APPDAT.Seek(0x038A58, SeekOrigin.Begin);
+                APPDAT.Read(slotTestByte, 0, 4);
+                getEquippedAccessory(ref comboBox4);
             }
-
-            // Clear all our accessory combo boxes first.
-            comboBox1.Items.Clear();
-            comboBox2.Items.Clear();
-            comboBox3.Items.Clear();
-            comboBox4.Items.Clear();
-
-
-
-            // Add the accessorybox items from the accessoriesInInventoryList List to our combo boxes.
-            comboBox1.Items.AddRange(accessoriesInInventoryList.ToArray());
-            // "None" lands at an index equal to the list count. The equipped-slot code treats
-            // index 300 as "None", which holds when every one of the 300 inventory records added
-            // exactly one entry.
-            comboBox1.Items.Add("None");
-
-            comboBox2.Items.AddRange(accessoriesInInventoryList.ToArray());
-            comboBox2.Items.Add("None");
-
-            comboBox3.Items.AddRange(accessoriesInInventoryList.ToArray());
-            comboBox3.Items.Add("None");
-
-            comboBox4.Items.AddRange(accessoriesInInventoryList.ToArray());
-            comboBox4.Items.Add("None");
-
-            // Check the game for what accessories Vanille has equipped in each slot.
-
-            // Equipped accessory slot 1.
-            APPDAT.Seek(0x038A4C, SeekOrigin.Begin);
-            // The four slots are consecutive 4-byte values starting at 0x038A4C, and the save
-            // handler writes the same four in the same order.
-            APPDAT.Read(slotTestByte, 0, 4);
-            // The comboboxes must be filled before this call, because setting SelectedIndex past
-            // Items.Count - 1 throws ArgumentOutOfRangeException.
-            getEquippedAccessory(ref comboBox1);
-
-            // Equipped accessory slot 2.
-            APPDAT.Seek(0x038A50, SeekOrigin.Begin);
-            APPDAT.Read(slotTestByte, 0, 4);
-            getEquippedAccessory(ref comboBox2);
-
-            // Equipped accessory slot 3.
-            APPDAT.Seek(0x038A54, SeekOrigin.Begin);
-            APPDAT.Read(slotTestByte, 0, 4);
-            getEquippedAccessory(ref comboBox3);
-
-            // Equipped accessory slot 4.
-            APPDAT.Seek(0x038A58, SeekOrigin.Begin);
-            APPDAT.Read(slotTestByte, 0, 4);
-            getEquippedAccessory(ref comboBox4);
-
-            // Releases the handle before the Save button reopens the file for writing. This
-            // constructor's stream allows other readers only.
-            APPDAT.Close();
+            finally
+            {
+                // Releases the handle before the Save button reopens the file for writing, also when
+                // loading throws. This constructor's stream allows other readers only.
+                APPDAT.Close();
+            }
 
         }
         private void button1_Click(object sender, EventArgs e)
@@ -1526,7 +1537,7 @@ namespace WindowsFormsApplication1
             // Equipped accessory slot 1.
             APPDAT.Seek(0x038A4C, SeekOrigin.Begin);
             // This is the only seek. Slots 2 to 4 land at 0x038A50, 0x038A54 and 0x038A58 because
-            // each writeAccessorySlot call that writes moves the position on by 4. Keep the four
+            // each writeAccessorySlot call moves the position on by 4. Keep the four
             // calls in slot order, which matches the offsets the load handler reads.
             writeAccessorySlot(ref comboBox1, ref APPDAT);
 
@@ -1547,8 +1558,8 @@ namespace WindowsFormsApplication1
         private void readAccessorySlot()
         {
             // The patterns differ from one another, so each record adds at most one entry. A
-            // record that matches none adds nothing, and every later record's combobox index then
-            // sits one lower than its place in the file. Comparing the hyphenated hex strings from
+            // record that matches none adds nothing here, and the load handler then lists it
+            // under its own bytes, so every record keeps its place in the file. Comparing the hyphenated hex strings from
             // BitConverter.ToString gives equality exactly when both arrays hold the same bytes,
             // given equal lengths.
             if (BitConverter.ToString(accessoryReadTest) == BitConverter.ToString(acc_000_000_T2))
@@ -2236,7 +2247,7 @@ namespace WindowsFormsApplication1
             // The four bytes read from an equipped slot are a record position, high byte first: 00
             // 00 01 05 is 0x0105, so index 261 is selected. Only 0 to 299 and FF FF FF FF are
             // recognised. Any other value leaves SelectedIndex at -1 from the refill, and a slot
-            // left at -1 is then skipped by writeAccessorySlot.
+            // left at -1 is then skipped by writeAccessorySlot, which keeps its stored value.
             if (BitConverter.ToString(slotTestByte) == BitConverter.ToString(accIn0000))
             {
                 comboBoxName.SelectedIndex = 0;
@@ -3448,10 +3459,13 @@ namespace WindowsFormsApplication1
         private void writeAccessorySlot(ref ComboBox comboBoxName, ref FileStream fileStreamName)
         {
             // Index N writes N as four bytes, high byte first, so index 261 writes 00 00 01 05,
-            // and index 300 writes the empty-slot value. The stream moves on 4 bytes only when one
-            // of these branches writes. The caller counts on that to reach the next slot, so an
-            // index outside 0 to 300 (such as -1 with nothing selected) writes nothing and leaves
-            // the position where it was.
+            // and index 300 writes the empty-slot value. The caller counts on the stream moving on
+            // 4 bytes to reach the next slot, so index -1 (nothing selected) writes nothing and
+            // skips the slot's 4 bytes, which keep their stored value.
+            if (comboBoxName.SelectedIndex == -1)
+            {
+                fileStreamName.Seek(4, SeekOrigin.Current);
+            }
             if (comboBoxName.SelectedIndex == 0)
             {
                 fileStreamName.Write(accIn0000, 0, 4);

@@ -82,17 +82,45 @@ namespace WindowsFormsApplication1.Tests
             }
         }
 
-        [Fact]
-        public void ARecordThatMatchesNoPatternTakesNoPlace()
+        [Theory]
+        [InlineData(Hope)]
+        [InlineData(Vanille)]
+        public void ARecordThatMatchesNoPatternKeepsItsPlace(string picker)
         {
-            using (var save = new SaveFile(MakeSave("acc_000_000", "acc_999_999", "acc_000_001")))
+            byte[] data = MakeSave("acc_000_000", "acc_999_999", "acc_000_001");
+            SaveFile.PutBigEndian(data, SlotsAt(picker), 2);
+            SaveFile.PutBigEndian(data, SlotsAt(picker) + 4, 0xFFFFFFFF);
+            using (var save = new SaveFile(data))
             {
-                ComboBox box = Box(Open(save, Vanille), 1);
-                Assert.Equal(300, box.Items.Count);
-                Assert.Equal(new[] { "Iron Bangle", "Silver Bangle", "Empty" }, box.Items.Cast<string>().Take(3));
-                Assert.Equal("acc_087_000", box.Items[249]);
-                Assert.Equal("None", box.Items[299]);
-                Assert.Equal("Iron Bangle", box.SelectedItem);
+                Form form = Open(save, picker);
+                ComboBox box = Box(form, 1);
+                Assert.Equal(301, box.Items.Count);
+                Assert.Equal(new[] { "Iron Bangle", "acc_999_999", "Silver Bangle", "Empty" }, box.Items.Cast<string>().Take(4));
+                Assert.Equal("acc_087_000", box.Items[250]);
+                Assert.Equal("Silver Bangle", box.SelectedItem);
+                Assert.Equal("None", Box(form, 2).SelectedItem);
+            }
+        }
+
+        [Theory]
+        [InlineData(Hope)]
+        [InlineData(Vanille)]
+        public void SaveKeepsASlotWithNoSelection(string picker)
+        {
+            byte[] before = MakeSave();
+            uint[] slots = { 2, 0x12345678, 0xFFFFFFFF, 0 };
+            for (int i = 0; i < 4; i++)
+                SaveFile.PutBigEndian(before, SlotsAt(picker) + 4 * i, slots[i]);
+            using (var save = new SaveFile(before))
+            {
+                Form form = Open(save, picker);
+                Assert.Equal(-1, Box(form, 2).SelectedIndex);
+                Box(form, 4).SelectedIndex = 1;
+                SaveFile.Find<Button>(form, "button1").PerformClick();
+
+                byte[] expected = (byte[])before.Clone();
+                SaveFile.PutBigEndian(expected, SlotsAt(picker) + 12, 1);
+                Assert.Equal(expected, save.Bytes);
             }
         }
     }
