@@ -606,62 +606,68 @@ namespace WindowsFormsApplication1
             // Read-only open of the same file that button2_Click later writes. It throws if
             // APP.DAT is not in the TEMP folder.
             FileStream stream = new FileStream(tempPath + "\\APP.DAT", FileMode.Open, FileAccess.Read);
-            // Sized to the 13-byte tags. buf and val are shared by all 40 scans and overwritten on
-            // every read.
-            byte[] buf = new byte[13];
-            byte[] val = new byte[4];
-            // Must stay equal to materialStartOffset, and scanLength must stay equal to
-            // zeroMaterials.Length (960 = 0x3C0). If the window that is read and the window that
-            // is cleared drift apart, the save either leaves old entries that the load can still
-            // find, or wipes bytes the load never showed.
-            int scanStart = 337880;
-            int scanLength = 960;
+            try
+            {
+                // Sized to the 13-byte tags. buf and val are shared by all 40 scans and overwritten on
+                // every read.
+                byte[] buf = new byte[13];
+                byte[] val = new byte[4];
+                // Must stay equal to materialStartOffset, and scanLength must stay equal to
+                // zeroMaterials.Length (960 = 0x3C0). If the window that is read and the window that
+                // is cleared drift apart, the save either leaves old entries that the load can still
+                // find, or wipes bytes the load never showed.
+                int scanStart = 337880;
+                int scanLength = 960;
 
-            // Resolve offsets for each material format string
-            File_Load(stream, buf, val, it_mat_a000, it_mat_a000_Offsets, numericUpDown94, scanStart, scanLength);
-            File_Load(stream, buf, val, it_mat_a001, it_mat_a001_Offsets, numericUpDown83, scanStart, scanLength);
-            File_Load(stream, buf, val, it_mat_a002, it_mat_a002_Offsets, numericUpDown110, scanStart, scanLength);
-            File_Load(stream, buf, val, it_mat_a003, it_mat_a003_Offsets, numericUpDown115, scanStart, scanLength);
-            File_Load(stream, buf, val, it_mat_a004, it_mat_a004_Offsets, numericUpDown114, scanStart, scanLength);
-            File_Load(stream, buf, val, it_mat_a005, it_mat_a005_Offsets, numericUpDown84, scanStart, scanLength);
-            File_Load(stream, buf, val, it_mat_a006, it_mat_a006_Offsets, numericUpDown117, scanStart, scanLength);
-            File_Load(stream, buf, val, it_mat_a007, it_mat_a007_Offsets, numericUpDown109, scanStart, scanLength);
-            File_Load(stream, buf, val, it_mat_a008, it_mat_a008_Offsets, numericUpDown92, scanStart, scanLength);
-            File_Load(stream, buf, val, it_mat_a009, it_mat_a009_Offsets, numericUpDown119, scanStart, scanLength);
-            File_Load(stream, buf, val, it_mat_a010, it_mat_a010_Offsets, numericUpDown95, scanStart, scanLength);
-            File_Load(stream, buf, val, it_mat_a011, it_mat_a011_Offsets, numericUpDown89, scanStart, scanLength);
-            File_Load(stream, buf, val, it_mat_a012, it_mat_a012_Offsets, numericUpDown120, scanStart, scanLength);
-            File_Load(stream, buf, val, it_mat_a013, it_mat_a013_Offsets, numericUpDown108, scanStart, scanLength);
-            File_Load(stream, buf, val, it_mat_a014, it_mat_a014_Offsets, numericUpDown121, scanStart, scanLength);
-            File_Load(stream, buf, val, it_mat_a015, it_mat_a015_Offsets, numericUpDown88, scanStart, scanLength);
-            File_Load(stream, buf, val, it_mat_a016, it_mat_a016_Offsets, numericUpDown111, scanStart, scanLength);
-            File_Load(stream, buf, val, it_mat_a017, it_mat_a017_Offsets, numericUpDown107, scanStart, scanLength);
-            File_Load(stream, buf, val, it_mat_a018, it_mat_a018_Offsets, numericUpDown93, scanStart, scanLength);
-            File_Load(stream, buf, val, it_mat_a019, it_mat_a019_Offsets, numericUpDown113, scanStart, scanLength);
-            File_Load(stream, buf, val, it_mat_a020, it_mat_a020_Offsets, numericUpDown87, scanStart, scanLength);
-            File_Load(stream, buf, val, it_mat_a021, it_mat_a021_Offsets, numericUpDown91, scanStart, scanLength);
-            File_Load(stream, buf, val, it_mat_a022, it_mat_a022_Offsets, numericUpDown122, scanStart, scanLength);
-            File_Load(stream, buf, val, it_mat_a023, it_mat_a023_Offsets, numericUpDown123, scanStart, scanLength);
-            File_Load(stream, buf, val, it_mat_a024, it_mat_a024_Offsets, numericUpDown124, scanStart, scanLength);
-            File_Load(stream, buf, val, it_mat_a025, it_mat_a025_Offsets, numericUpDown90, scanStart, scanLength);
-            File_Load(stream, buf, val, it_mat_a026, it_mat_a026_Offsets, numericUpDown118, scanStart, scanLength);
-            File_Load(stream, buf, val, it_mat_a027, it_mat_a027_Offsets, numericUpDown125, scanStart, scanLength);
-            File_Load(stream, buf, val, it_mat_a028, it_mat_a028_Offsets, numericUpDown126, scanStart, scanLength);
-            File_Load(stream, buf, val, it_mat_a029, it_mat_a029_Offsets, numericUpDown127, scanStart, scanLength);
-            File_Load(stream, buf, val, it_mat_a030, it_mat_a030_Offsets, numericUpDown86, scanStart, scanLength);
-            File_Load(stream, buf, val, it_mat_a031, it_mat_a031_Offsets, numericUpDown112, scanStart, scanLength);
-            File_Load(stream, buf, val, it_mat_a032, it_mat_a032_Offsets, numericUpDown128, scanStart, scanLength);
-            File_Load(stream, buf, val, it_mat_a033, it_mat_a033_Offsets, numericUpDown129, scanStart, scanLength);
-            File_Load(stream, buf, val, it_mat_a034, it_mat_a034_Offsets, numericUpDown130, scanStart, scanLength);
-            File_Load(stream, buf, val, it_mat_a035, it_mat_a035_Offsets, numericUpDown96, scanStart, scanLength);
-            File_Load(stream, buf, val, it_mat_a036, it_mat_a036_Offsets, numericUpDown116, scanStart, scanLength);
-            File_Load(stream, buf, val, it_mat_a037, it_mat_a037_Offsets, numericUpDown131, scanStart, scanLength);
-            File_Load(stream, buf, val, it_mat_a038, it_mat_a038_Offsets, numericUpDown132, scanStart, scanLength);
-            File_Load(stream, buf, val, it_mat_a039, it_mat_a039_Offsets, numericUpDown85, scanStart, scanLength);
-
-            // The stream was opened with the default FileShare.Read. If it stayed open, the write
-            // open in button2_Click on the same file would be refused.
-            stream.Close();
+                // Resolve offsets for each material format string
+                File_Load(stream, buf, val, it_mat_a000, it_mat_a000_Offsets, numericUpDown94, scanStart, scanLength);
+                File_Load(stream, buf, val, it_mat_a001, it_mat_a001_Offsets, numericUpDown83, scanStart, scanLength);
+                File_Load(stream, buf, val, it_mat_a002, it_mat_a002_Offsets, numericUpDown110, scanStart, scanLength);
+                File_Load(stream, buf, val, it_mat_a003, it_mat_a003_Offsets, numericUpDown115, scanStart, scanLength);
+                File_Load(stream, buf, val, it_mat_a004, it_mat_a004_Offsets, numericUpDown114, scanStart, scanLength);
+                File_Load(stream, buf, val, it_mat_a005, it_mat_a005_Offsets, numericUpDown84, scanStart, scanLength);
+                File_Load(stream, buf, val, it_mat_a006, it_mat_a006_Offsets, numericUpDown117, scanStart, scanLength);
+                File_Load(stream, buf, val, it_mat_a007, it_mat_a007_Offsets, numericUpDown109, scanStart, scanLength);
+                File_Load(stream, buf, val, it_mat_a008, it_mat_a008_Offsets, numericUpDown92, scanStart, scanLength);
+                File_Load(stream, buf, val, it_mat_a009, it_mat_a009_Offsets, numericUpDown119, scanStart, scanLength);
+                File_Load(stream, buf, val, it_mat_a010, it_mat_a010_Offsets, numericUpDown95, scanStart, scanLength);
+                File_Load(stream, buf, val, it_mat_a011, it_mat_a011_Offsets, numericUpDown89, scanStart, scanLength);
+                File_Load(stream, buf, val, it_mat_a012, it_mat_a012_Offsets, numericUpDown120, scanStart, scanLength);
+                File_Load(stream, buf, val, it_mat_a013, it_mat_a013_Offsets, numericUpDown108, scanStart, scanLength);
+                File_Load(stream, buf, val, it_mat_a014, it_mat_a014_Offsets, numericUpDown121, scanStart, scanLength);
+                File_Load(stream, buf, val, it_mat_a015, it_mat_a015_Offsets, numericUpDown88, scanStart, scanLength);
+                File_Load(stream, buf, val, it_mat_a016, it_mat_a016_Offsets, numericUpDown111, scanStart, scanLength);
+                File_Load(stream, buf, val, it_mat_a017, it_mat_a017_Offsets, numericUpDown107, scanStart, scanLength);
+                File_Load(stream, buf, val, it_mat_a018, it_mat_a018_Offsets, numericUpDown93, scanStart, scanLength);
+                File_Load(stream, buf, val, it_mat_a019, it_mat_a019_Offsets, numericUpDown113, scanStart, scanLength);
+                File_Load(stream, buf, val, it_mat_a020, it_mat_a020_Offsets, numericUpDown87, scanStart, scanLength);
+                File_Load(stream, buf, val, it_mat_a021, it_mat_a021_Offsets, numericUpDown91, scanStart, scanLength);
+                File_Load(stream, buf, val, it_mat_a022, it_mat_a022_Offsets, numericUpDown122, scanStart, scanLength);
+                File_Load(stream, buf, val, it_mat_a023, it_mat_a023_Offsets, numericUpDown123, scanStart, scanLength);
+                File_Load(stream, buf, val, it_mat_a024, it_mat_a024_Offsets, numericUpDown124, scanStart, scanLength);
+                File_Load(stream, buf, val, it_mat_a025, it_mat_a025_Offsets, numericUpDown90, scanStart, scanLength);
+                File_Load(stream, buf, val, it_mat_a026, it_mat_a026_Offsets, numericUpDown118, scanStart, scanLength);
+                File_Load(stream, buf, val, it_mat_a027, it_mat_a027_Offsets, numericUpDown125, scanStart, scanLength);
+                File_Load(stream, buf, val, it_mat_a028, it_mat_a028_Offsets, numericUpDown126, scanStart, scanLength);
+                File_Load(stream, buf, val, it_mat_a029, it_mat_a029_Offsets, numericUpDown127, scanStart, scanLength);
+                File_Load(stream, buf, val, it_mat_a030, it_mat_a030_Offsets, numericUpDown86, scanStart, scanLength);
+                File_Load(stream, buf, val, it_mat_a031, it_mat_a031_Offsets, numericUpDown112, scanStart, scanLength);
+                File_Load(stream, buf, val, it_mat_a032, it_mat_a032_Offsets, numericUpDown128, scanStart, scanLength);
+                File_Load(stream, buf, val, it_mat_a033, it_mat_a033_Offsets, numericUpDown129, scanStart, scanLength);
+                File_Load(stream, buf, val, it_mat_a034, it_mat_a034_Offsets, numericUpDown130, scanStart, scanLength);
+                File_Load(stream, buf, val, it_mat_a035, it_mat_a035_Offsets, numericUpDown96, scanStart, scanLength);
+                File_Load(stream, buf, val, it_mat_a036, it_mat_a036_Offsets, numericUpDown116, scanStart, scanLength);
+                File_Load(stream, buf, val, it_mat_a037, it_mat_a037_Offsets, numericUpDown131, scanStart, scanLength);
+                File_Load(stream, buf, val, it_mat_a038, it_mat_a038_Offsets, numericUpDown132, scanStart, scanLength);
+                File_Load(stream, buf, val, it_mat_a039, it_mat_a039_Offsets, numericUpDown85, scanStart, scanLength);
+            }
+            finally
+            {
+                // Closed even when a scan throws: the stream was opened with the default
+                // FileShare.Read, so if it stayed open, the write open in button2_Click on the same
+                // file would be refused.
+                stream.Close();
+            }
         }
 
         // Scans the section byte by byte for the name tag; the big-endian count starts 14 bytes after the tag.
