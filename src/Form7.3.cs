@@ -14,14 +14,12 @@ namespace WindowsFormsApplication1
         /// </summary>
         void button3_Click(object sender, EventArgs e)
         {
-            // OpenOrCreate opens an existing file without truncating it and starts writing at
-            // offset 0. If the file already exists and is longer than the bytes written here, its
-            // old tail stays in place after them. A second click rewrites the same slots from the
-            // start, but abilityCount is not reset, so it grows by another 574. This constructor
-            // lets other readers share the file but refuses other writers. If the directory is
-            // absent or the file is locked, the constructor throws before any byte is written and
-            // before abilityCount changes.
-            FileStream saveFile = new FileStream("C:\\Users\\DEMO\\Desktop\\AutoBytes.bin", FileMode.OpenOrCreate, FileAccess.Write);
+            // Create truncates an existing file, so it holds only the bytes written here. A second
+            // click rewrites the same slots from the start, but abilityCount is not reset, so it
+            // grows by another 574. This constructor lets other readers share the file but refuses
+            // other writers. If the directory is absent or the file is locked, the constructor
+            // throws before any byte is written and before abilityCount changes.
+            FileStream saveFile = new FileStream("C:\\Users\\DEMO\\Desktop\\AutoBytes.bin", FileMode.Create, FileAccess.Write);
             // Slot 0, offset 0. The list is laid out in ordinal (character-code) order of the
             // field names. An entry inserted anywhere moves every later entry 16 bytes further
             // into the file. If this field is null, reading its Length throws before any byte of
