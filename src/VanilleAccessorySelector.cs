@@ -1537,8 +1537,8 @@ namespace WindowsFormsApplication1
             // Equipped accessory slot 1.
             APPDAT.Seek(0x038A4C, SeekOrigin.Begin);
             // This is the only seek. Slots 2 to 4 land at 0x038A50, 0x038A54 and 0x038A58 because
-            // each writeAccessorySlot call moves the position on by 4. Keep the four
-            // calls in slot order, which matches the offsets the load handler reads.
+            // each writeAccessorySlot call moves the position on by 4. Keep the four calls in slot
+            // order, which matches the offsets the load handler reads.
             writeAccessorySlot(ref comboBox1, ref APPDAT);
 
             // Equipped accessory slot 2.
@@ -1559,9 +1559,9 @@ namespace WindowsFormsApplication1
         {
             // The patterns differ from one another, so each record adds at most one entry. A
             // record that matches none adds nothing here, and the load handler then lists it
-            // under its own bytes, so every record keeps its place in the file. Comparing the hyphenated hex strings from
-            // BitConverter.ToString gives equality exactly when both arrays hold the same bytes,
-            // given equal lengths.
+            // under its own bytes, so every record keeps its place in the file. Comparing the
+            // hyphenated hex strings from BitConverter.ToString gives equality exactly when both
+            // arrays hold the same bytes, given equal lengths.
             if (BitConverter.ToString(accessoryReadTest) == BitConverter.ToString(acc_000_000_T2))
             {
                 accessoriesInInventoryList.Add("Iron Bangle");
