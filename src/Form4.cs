@@ -266,327 +266,327 @@ namespace WindowsFormsApplication1
                 stream.Seek(14 - it_mat_a000.Length, SeekOrigin.Current);
                 // The cast cannot overflow. Every control has a Maximum of 10000 or 100000 and the
                 // default Minimum of 0, so counts fit in an int and are never negative.
-                byte[] x14a = BitConverter.GetBytes((int)numericUpDown94.Value);
+                byte[] countBytes = BitConverter.GetBytes((int)numericUpDown94.Value);
                 // BitConverter returns the machine's byte order, which is little-endian here, so
                 // reversing gives the big-endian count File_Load expects. For example, 999 (0x3E7)
                 // is written as 00 00 03 E7.
-                Array.Reverse(x14a);
+                Array.Reverse(countBytes);
                 // Leaves the stream at the start of the next entry. The following block writes
                 // there without seeking, so the running position is what packs the entries
                 // together.
-                stream.Write(x14a, 0, x14a.Length);
+                stream.Write(countBytes, 0, countBytes.Length);
             }
             if (numericUpDown95.Value > 0)
             {
                 stream.Write(it_mat_a010, 0, it_mat_a010.Length);
                 stream.Seek(14 - it_mat_a010.Length, SeekOrigin.Current);
-                byte[] x14b = BitConverter.GetBytes((int)numericUpDown95.Value);
-                Array.Reverse(x14b);
-                stream.Write(x14b, 0, x14b.Length);
+                byte[] countBytes = BitConverter.GetBytes((int)numericUpDown95.Value);
+                Array.Reverse(countBytes);
+                stream.Write(countBytes, 0, countBytes.Length);
             }
             if (numericUpDown96.Value > 0)
             {
                 stream.Write(it_mat_a035, 0, it_mat_a035.Length);
                 stream.Seek(14 - it_mat_a035.Length, SeekOrigin.Current);
-                byte[] x14c = BitConverter.GetBytes((int)numericUpDown96.Value);
-                Array.Reverse(x14c);
-                stream.Write(x14c, 0, x14c.Length);
+                byte[] countBytes = BitConverter.GetBytes((int)numericUpDown96.Value);
+                Array.Reverse(countBytes);
+                stream.Write(countBytes, 0, countBytes.Length);
             }
             if (numericUpDown85.Value > 0)
             {
                 stream.Write(it_mat_a039, 0, it_mat_a039.Length);
                 stream.Seek(14 - it_mat_a039.Length, SeekOrigin.Current);
-                byte[] x14d = BitConverter.GetBytes((int)numericUpDown85.Value);
-                Array.Reverse(x14d);
-                stream.Write(x14d, 0, x14d.Length);
+                byte[] countBytes = BitConverter.GetBytes((int)numericUpDown85.Value);
+                Array.Reverse(countBytes);
+                stream.Write(countBytes, 0, countBytes.Length);
             }
             if (numericUpDown84.Value > 0)
             {
                 stream.Write(it_mat_a005, 0, it_mat_a005.Length);
                 stream.Seek(14 - it_mat_a005.Length, SeekOrigin.Current);
-                byte[] x14e = BitConverter.GetBytes((int)numericUpDown84.Value);
-                Array.Reverse(x14e);
-                stream.Write(x14e, 0, x14e.Length);
+                byte[] countBytes = BitConverter.GetBytes((int)numericUpDown84.Value);
+                Array.Reverse(countBytes);
+                stream.Write(countBytes, 0, countBytes.Length);
             }
             if (numericUpDown83.Value > 0)
             {
                 stream.Write(it_mat_a001, 0, it_mat_a001.Length);
                 stream.Seek(14 - it_mat_a001.Length, SeekOrigin.Current);
-                byte[] x14f = BitConverter.GetBytes((int)numericUpDown83.Value);
-                Array.Reverse(x14f);
-                stream.Write(x14f, 0, x14f.Length);
+                byte[] countBytes = BitConverter.GetBytes((int)numericUpDown83.Value);
+                Array.Reverse(countBytes);
+                stream.Write(countBytes, 0, countBytes.Length);
             }
             if (numericUpDown91.Value > 0)
             {
                 stream.Write(it_mat_a021, 0, it_mat_a021.Length);
                 stream.Seek(14 - it_mat_a021.Length, SeekOrigin.Current);
-                byte[] x14g = BitConverter.GetBytes((int)numericUpDown91.Value);
-                Array.Reverse(x14g);
-                stream.Write(x14g, 0, x14g.Length);
+                byte[] countBytes = BitConverter.GetBytes((int)numericUpDown91.Value);
+                Array.Reverse(countBytes);
+                stream.Write(countBytes, 0, countBytes.Length);
             }
             if (numericUpDown90.Value > 0)
             {
                 stream.Write(it_mat_a025, 0, it_mat_a025.Length);
                 stream.Seek(14 - it_mat_a025.Length, SeekOrigin.Current);
-                byte[] x14h = BitConverter.GetBytes((int)numericUpDown90.Value);
-                Array.Reverse(x14h);
-                stream.Write(x14h, 0, x14h.Length);
+                byte[] countBytes = BitConverter.GetBytes((int)numericUpDown90.Value);
+                Array.Reverse(countBytes);
+                stream.Write(countBytes, 0, countBytes.Length);
             }
             if (numericUpDown89.Value > 0)
             {
                 stream.Write(it_mat_a011, 0, it_mat_a011.Length);
                 stream.Seek(14 - it_mat_a011.Length, SeekOrigin.Current);
-                byte[] x14i = BitConverter.GetBytes((int)numericUpDown89.Value);
-                Array.Reverse(x14i);
-                stream.Write(x14i, 0, x14i.Length);
+                byte[] countBytes = BitConverter.GetBytes((int)numericUpDown89.Value);
+                Array.Reverse(countBytes);
+                stream.Write(countBytes, 0, countBytes.Length);
             }
             if (numericUpDown88.Value > 0)
             {
                 stream.Write(it_mat_a015, 0, it_mat_a015.Length);
                 stream.Seek(14 - it_mat_a015.Length, SeekOrigin.Current);
-                byte[] x14j = BitConverter.GetBytes((int)numericUpDown88.Value);
-                Array.Reverse(x14j);
-                stream.Write(x14j, 0, x14j.Length);
+                byte[] countBytes = BitConverter.GetBytes((int)numericUpDown88.Value);
+                Array.Reverse(countBytes);
+                stream.Write(countBytes, 0, countBytes.Length);
             }
             if (numericUpDown87.Value > 0)
             {
                 stream.Write(it_mat_a020, 0, it_mat_a020.Length);
                 stream.Seek(14 - it_mat_a020.Length, SeekOrigin.Current);
-                byte[] x14k = BitConverter.GetBytes((int)numericUpDown87.Value);
-                Array.Reverse(x14k);
-                stream.Write(x14k, 0, x14k.Length);
+                byte[] countBytes = BitConverter.GetBytes((int)numericUpDown87.Value);
+                Array.Reverse(countBytes);
+                stream.Write(countBytes, 0, countBytes.Length);
             }
             if (numericUpDown86.Value > 0)
             {
                 stream.Write(it_mat_a030, 0, it_mat_a030.Length);
                 stream.Seek(14 - it_mat_a030.Length, SeekOrigin.Current);
-                byte[] x14l = BitConverter.GetBytes((int)numericUpDown86.Value);
-                Array.Reverse(x14l);
-                stream.Write(x14l, 0, x14l.Length);
+                byte[] countBytes = BitConverter.GetBytes((int)numericUpDown86.Value);
+                Array.Reverse(countBytes);
+                stream.Write(countBytes, 0, countBytes.Length);
             }
             if (numericUpDown117.Value > 0)
             {
                 stream.Write(it_mat_a006, 0, it_mat_a006.Length);
                 stream.Seek(14 - it_mat_a006.Length, SeekOrigin.Current);
-                byte[] x14m = BitConverter.GetBytes((int)numericUpDown117.Value);
-                Array.Reverse(x14m);
-                stream.Write(x14m, 0, x14m.Length);
+                byte[] countBytes = BitConverter.GetBytes((int)numericUpDown117.Value);
+                Array.Reverse(countBytes);
+                stream.Write(countBytes, 0, countBytes.Length);
             }
             if (numericUpDown118.Value > 0)
             {
                 stream.Write(it_mat_a026, 0, it_mat_a026.Length);
                 stream.Seek(14 - it_mat_a026.Length, SeekOrigin.Current);
-                byte[] x14n = BitConverter.GetBytes((int)numericUpDown118.Value);
-                Array.Reverse(x14n);
-                stream.Write(x14n, 0, x14n.Length);
+                byte[] countBytes = BitConverter.GetBytes((int)numericUpDown118.Value);
+                Array.Reverse(countBytes);
+                stream.Write(countBytes, 0, countBytes.Length);
             }
             if (numericUpDown116.Value > 0)
             {
                 stream.Write(it_mat_a036, 0, it_mat_a036.Length);
                 stream.Seek(14 - it_mat_a036.Length, SeekOrigin.Current);
-                byte[] x14o = BitConverter.GetBytes((int)numericUpDown116.Value);
-                Array.Reverse(x14o);
-                stream.Write(x14o, 0, x14o.Length);
+                byte[] countBytes = BitConverter.GetBytes((int)numericUpDown116.Value);
+                Array.Reverse(countBytes);
+                stream.Write(countBytes, 0, countBytes.Length);
             }
             if (numericUpDown114.Value > 0)
             {
                 stream.Write(it_mat_a004, 0, it_mat_a004.Length);
                 stream.Seek(14 - it_mat_a004.Length, SeekOrigin.Current);
-                byte[] x14p = BitConverter.GetBytes((int)numericUpDown114.Value);
-                Array.Reverse(x14p);
-                stream.Write(x14p, 0, x14p.Length);
+                byte[] countBytes = BitConverter.GetBytes((int)numericUpDown114.Value);
+                Array.Reverse(countBytes);
+                stream.Write(countBytes, 0, countBytes.Length);
             }
             if (numericUpDown113.Value > 0)
             {
                 stream.Write(it_mat_a019, 0, it_mat_a019.Length);
                 stream.Seek(14 - it_mat_a019.Length, SeekOrigin.Current);
-                byte[] x14q = BitConverter.GetBytes((int)numericUpDown113.Value);
-                Array.Reverse(x14q);
-                stream.Write(x14q, 0, x14q.Length);
+                byte[] countBytes = BitConverter.GetBytes((int)numericUpDown113.Value);
+                Array.Reverse(countBytes);
+                stream.Write(countBytes, 0, countBytes.Length);
             }
             if (numericUpDown112.Value > 0)
             {
                 stream.Write(it_mat_a031, 0, it_mat_a031.Length);
                 stream.Seek(14 - it_mat_a031.Length, SeekOrigin.Current);
-                byte[] x14r = BitConverter.GetBytes((int)numericUpDown112.Value);
-                Array.Reverse(x14r);
-                stream.Write(x14r, 0, x14r.Length);
+                byte[] countBytes = BitConverter.GetBytes((int)numericUpDown112.Value);
+                Array.Reverse(countBytes);
+                stream.Write(countBytes, 0, countBytes.Length);
             }
             if (numericUpDown111.Value > 0)
             {
                 stream.Write(it_mat_a016, 0, it_mat_a016.Length);
                 stream.Seek(14 - it_mat_a016.Length, SeekOrigin.Current);
-                byte[] x14s = BitConverter.GetBytes((int)numericUpDown111.Value);
-                Array.Reverse(x14s);
-                stream.Write(x14s, 0, x14s.Length);
+                byte[] countBytes = BitConverter.GetBytes((int)numericUpDown111.Value);
+                Array.Reverse(countBytes);
+                stream.Write(countBytes, 0, countBytes.Length);
             }
             if (numericUpDown110.Value > 0)
             {
                 stream.Write(it_mat_a002, 0, it_mat_a002.Length);
                 stream.Seek(14 - it_mat_a002.Length, SeekOrigin.Current);
-                byte[] x14t = BitConverter.GetBytes((int)numericUpDown110.Value);
-                Array.Reverse(x14t);
-                stream.Write(x14t, 0, x14t.Length);
+                byte[] countBytes = BitConverter.GetBytes((int)numericUpDown110.Value);
+                Array.Reverse(countBytes);
+                stream.Write(countBytes, 0, countBytes.Length);
             }
             if (numericUpDown109.Value > 0)
             {
                 stream.Write(it_mat_a007, 0, it_mat_a007.Length);
                 stream.Seek(14 - it_mat_a007.Length, SeekOrigin.Current);
-                byte[] x14u = BitConverter.GetBytes((int)numericUpDown109.Value);
-                Array.Reverse(x14u);
-                stream.Write(x14u, 0, x14u.Length);
+                byte[] countBytes = BitConverter.GetBytes((int)numericUpDown109.Value);
+                Array.Reverse(countBytes);
+                stream.Write(countBytes, 0, countBytes.Length);
             }
             if (numericUpDown108.Value > 0)
             {
                 stream.Write(it_mat_a013, 0, it_mat_a013.Length);
                 stream.Seek(14 - it_mat_a013.Length, SeekOrigin.Current);
-                byte[] x14v = BitConverter.GetBytes((int)numericUpDown108.Value);
-                Array.Reverse(x14v);
-                stream.Write(x14v, 0, x14v.Length);
+                byte[] countBytes = BitConverter.GetBytes((int)numericUpDown108.Value);
+                Array.Reverse(countBytes);
+                stream.Write(countBytes, 0, countBytes.Length);
             }
             if (numericUpDown107.Value > 0)
             {
                 stream.Write(it_mat_a017, 0, it_mat_a017.Length);
                 stream.Seek(14 - it_mat_a017.Length, SeekOrigin.Current);
-                byte[] x14w = BitConverter.GetBytes((int)numericUpDown107.Value);
-                Array.Reverse(x14w);
-                stream.Write(x14w, 0, x14w.Length);
+                byte[] countBytes = BitConverter.GetBytes((int)numericUpDown107.Value);
+                Array.Reverse(countBytes);
+                stream.Write(countBytes, 0, countBytes.Length);
             }
             if (numericUpDown93.Value > 0)
             {
                 stream.Write(it_mat_a018, 0, it_mat_a018.Length);
                 stream.Seek(14 - it_mat_a018.Length, SeekOrigin.Current);
-                byte[] x14x = BitConverter.GetBytes((int)numericUpDown93.Value);
-                Array.Reverse(x14x);
-                stream.Write(x14x, 0, x14x.Length);
+                byte[] countBytes = BitConverter.GetBytes((int)numericUpDown93.Value);
+                Array.Reverse(countBytes);
+                stream.Write(countBytes, 0, countBytes.Length);
             }
             if (numericUpDown92.Value > 0)
             {
                 stream.Write(it_mat_a008, 0, it_mat_a008.Length);
                 stream.Seek(14 - it_mat_a008.Length, SeekOrigin.Current);
-                byte[] x14y = BitConverter.GetBytes((int)numericUpDown92.Value);
-                Array.Reverse(x14y);
-                stream.Write(x14y, 0, x14y.Length);
+                byte[] countBytes = BitConverter.GetBytes((int)numericUpDown92.Value);
+                Array.Reverse(countBytes);
+                stream.Write(countBytes, 0, countBytes.Length);
             }
             if (numericUpDown115.Value > 0)
             {
                 stream.Write(it_mat_a003, 0, it_mat_a003.Length);
                 stream.Seek(14 - it_mat_a003.Length, SeekOrigin.Current);
-                byte[] x14z = BitConverter.GetBytes((int)numericUpDown115.Value);
-                Array.Reverse(x14z);
-                stream.Write(x14z, 0, x14z.Length);
+                byte[] countBytes = BitConverter.GetBytes((int)numericUpDown115.Value);
+                Array.Reverse(countBytes);
+                stream.Write(countBytes, 0, countBytes.Length);
             }
             if (numericUpDown119.Value > 0)
             {
                 stream.Write(it_mat_a009, 0, it_mat_a009.Length);
                 stream.Seek(14 - it_mat_a009.Length, SeekOrigin.Current);
-                byte[] x1414 = BitConverter.GetBytes((int)numericUpDown119.Value);
-                Array.Reverse(x1414);
-                stream.Write(x1414, 0, x1414.Length);
+                byte[] countBytes = BitConverter.GetBytes((int)numericUpDown119.Value);
+                Array.Reverse(countBytes);
+                stream.Write(countBytes, 0, countBytes.Length);
             }
             if (numericUpDown120.Value > 0)
             {
                 stream.Write(it_mat_a012, 0, it_mat_a012.Length);
                 stream.Seek(14 - it_mat_a012.Length, SeekOrigin.Current);
-                byte[] x15 = BitConverter.GetBytes((int)numericUpDown120.Value);
-                Array.Reverse(x15);
-                stream.Write(x15, 0, x15.Length);
+                byte[] countBytes = BitConverter.GetBytes((int)numericUpDown120.Value);
+                Array.Reverse(countBytes);
+                stream.Write(countBytes, 0, countBytes.Length);
             }
             if (numericUpDown121.Value > 0)
             {
                 stream.Write(it_mat_a014, 0, it_mat_a014.Length);
                 stream.Seek(14 - it_mat_a014.Length, SeekOrigin.Current);
-                byte[] x16 = BitConverter.GetBytes((int)numericUpDown121.Value);
-                Array.Reverse(x16);
-                stream.Write(x16, 0, x16.Length);
+                byte[] countBytes = BitConverter.GetBytes((int)numericUpDown121.Value);
+                Array.Reverse(countBytes);
+                stream.Write(countBytes, 0, countBytes.Length);
             }
             if (numericUpDown122.Value > 0)
             {
                 stream.Write(it_mat_a022, 0, it_mat_a022.Length);
                 stream.Seek(14 - it_mat_a022.Length, SeekOrigin.Current);
-                byte[] x17 = BitConverter.GetBytes((int)numericUpDown122.Value);
-                Array.Reverse(x17);
-                stream.Write(x17, 0, x17.Length);
+                byte[] countBytes = BitConverter.GetBytes((int)numericUpDown122.Value);
+                Array.Reverse(countBytes);
+                stream.Write(countBytes, 0, countBytes.Length);
             }
             if (numericUpDown123.Value > 0)
             {
                 stream.Write(it_mat_a023, 0, it_mat_a023.Length);
                 stream.Seek(14 - it_mat_a023.Length, SeekOrigin.Current);
-                byte[] x17a = BitConverter.GetBytes((int)numericUpDown123.Value);
-                Array.Reverse(x17a);
-                stream.Write(x17a, 0, x17a.Length);
+                byte[] countBytes = BitConverter.GetBytes((int)numericUpDown123.Value);
+                Array.Reverse(countBytes);
+                stream.Write(countBytes, 0, countBytes.Length);
             }
             if (numericUpDown124.Value > 0)
             {
                 stream.Write(it_mat_a024, 0, it_mat_a024.Length);
                 stream.Seek(14 - it_mat_a024.Length, SeekOrigin.Current);
-                byte[] x18 = BitConverter.GetBytes((int)numericUpDown124.Value);
-                Array.Reverse(x18);
-                stream.Write(x18, 0, x18.Length);
+                byte[] countBytes = BitConverter.GetBytes((int)numericUpDown124.Value);
+                Array.Reverse(countBytes);
+                stream.Write(countBytes, 0, countBytes.Length);
             }
             if (numericUpDown125.Value > 0)
             {
                 stream.Write(it_mat_a027, 0, it_mat_a027.Length);
                 stream.Seek(14 - it_mat_a027.Length, SeekOrigin.Current);
-                byte[] x19 = BitConverter.GetBytes((int)numericUpDown125.Value);
-                Array.Reverse(x19);
-                stream.Write(x19, 0, x19.Length);
+                byte[] countBytes = BitConverter.GetBytes((int)numericUpDown125.Value);
+                Array.Reverse(countBytes);
+                stream.Write(countBytes, 0, countBytes.Length);
             }
             if (numericUpDown126.Value > 0)
             {
                 stream.Write(it_mat_a028, 0, it_mat_a028.Length);
                 stream.Seek(14 - it_mat_a028.Length, SeekOrigin.Current);
-                byte[] x20 = BitConverter.GetBytes((int)numericUpDown126.Value);
-                Array.Reverse(x20);
-                stream.Write(x20, 0, x20.Length);
+                byte[] countBytes = BitConverter.GetBytes((int)numericUpDown126.Value);
+                Array.Reverse(countBytes);
+                stream.Write(countBytes, 0, countBytes.Length);
             }
             if (numericUpDown127.Value > 0)
             {
                 stream.Write(it_mat_a029, 0, it_mat_a029.Length);
                 stream.Seek(14 - it_mat_a029.Length, SeekOrigin.Current);
-                byte[] x21 = BitConverter.GetBytes((int)numericUpDown127.Value);
-                Array.Reverse(x21);
-                stream.Write(x21, 0, x21.Length);
+                byte[] countBytes = BitConverter.GetBytes((int)numericUpDown127.Value);
+                Array.Reverse(countBytes);
+                stream.Write(countBytes, 0, countBytes.Length);
             }
             if (numericUpDown128.Value > 0)
             {
                 stream.Write(it_mat_a032, 0, it_mat_a032.Length);
                 stream.Seek(14 - it_mat_a032.Length, SeekOrigin.Current);
-                byte[] x22 = BitConverter.GetBytes((int)numericUpDown128.Value);
-                Array.Reverse(x22);
-                stream.Write(x22, 0, x22.Length);
+                byte[] countBytes = BitConverter.GetBytes((int)numericUpDown128.Value);
+                Array.Reverse(countBytes);
+                stream.Write(countBytes, 0, countBytes.Length);
             }
             if (numericUpDown129.Value > 0)
             {
                 stream.Write(it_mat_a033, 0, it_mat_a033.Length);
                 stream.Seek(14 - it_mat_a033.Length, SeekOrigin.Current);
-                byte[] x23 = BitConverter.GetBytes((int)numericUpDown129.Value);
-                Array.Reverse(x23);
-                stream.Write(x23, 0, x23.Length);
+                byte[] countBytes = BitConverter.GetBytes((int)numericUpDown129.Value);
+                Array.Reverse(countBytes);
+                stream.Write(countBytes, 0, countBytes.Length);
             }
             if (numericUpDown130.Value > 0)
             {
                 stream.Write(it_mat_a034, 0, it_mat_a034.Length);
                 stream.Seek(14 - it_mat_a034.Length, SeekOrigin.Current);
-                byte[] x24 = BitConverter.GetBytes((int)numericUpDown130.Value);
-                Array.Reverse(x24);
-                stream.Write(x24, 0, x24.Length);
+                byte[] countBytes = BitConverter.GetBytes((int)numericUpDown130.Value);
+                Array.Reverse(countBytes);
+                stream.Write(countBytes, 0, countBytes.Length);
             }
             if (numericUpDown131.Value > 0)
             {
                 stream.Write(it_mat_a037, 0, it_mat_a037.Length);
                 stream.Seek(14 - it_mat_a037.Length, SeekOrigin.Current);
-                byte[] x25 = BitConverter.GetBytes((int)numericUpDown131.Value);
-                Array.Reverse(x25);
-                stream.Write(x25, 0, x25.Length);
+                byte[] countBytes = BitConverter.GetBytes((int)numericUpDown131.Value);
+                Array.Reverse(countBytes);
+                stream.Write(countBytes, 0, countBytes.Length);
             }
             if (numericUpDown132.Value > 0)
             {
                 stream.Write(it_mat_a038, 0, it_mat_a038.Length);
                 stream.Seek(14 - it_mat_a038.Length, SeekOrigin.Current);
-                byte[] x26 = BitConverter.GetBytes((int)numericUpDown132.Value);
-                Array.Reverse(x26);
-                stream.Write(x26, 0, x26.Length);
+                byte[] countBytes = BitConverter.GetBytes((int)numericUpDown132.Value);
+                Array.Reverse(countBytes);
+                stream.Write(countBytes, 0, countBytes.Length);
             }
 
             // Closing flushes the FileStream's write buffer. Until then the entries above may not
