@@ -108,9 +108,9 @@ namespace WindowsFormsApplication1
         // Material name tags as stored in the save data
         private byte[] it_mat_a000 = new byte[] { 0x6D, 0x61, 0x74, 0x65, 0x72, 0x69, 0x61, 0x6C, 0x5F, 0x61, 0x30, 0x30, 0x30 }; // material_a000
         /// <summary>
-        /// Every tag, like the one above, is exactly 13 bytes long. File_Load compares exactly 13
-        /// bytes, and button2_Click skips 14 - Length bytes after each tag, so a tag of any other
-        /// length would break both the match and the entry layout.
+        /// Every tag, like the one above, is exactly 13 bytes long. LoadMaterialCount compares
+        /// exactly 13 bytes, and button2_Click skips 14 - Length bytes after each tag, so a tag of
+        /// any other length would break both the match and the entry layout.
         /// </summary>
         private byte[] it_mat_a001 = new byte[] { 0x6D, 0x61, 0x74, 0x65, 0x72, 0x69, 0x61, 0x6C, 0x5F, 0x61, 0x30, 0x30, 0x31 }; // material_a001
         private byte[] it_mat_a002 = new byte[] { 0x6D, 0x61, 0x74, 0x65, 0x72, 0x69, 0x61, 0x6C, 0x5F, 0x61, 0x30, 0x30, 0x32 }; // material_a002
@@ -153,9 +153,9 @@ namespace WindowsFormsApplication1
         private byte[] it_mat_a039 = new byte[] { 0x6D, 0x61, 0x74, 0x65, 0x72, 0x69, 0x61, 0x6C, 0x5F, 0x61, 0x30, 0x33, 0x39 }; // material_a039
 
         /// <summary>
-        /// One list per tag, filled by File_Load with the file position of the count that follows
-        /// each occurrence of that tag. The lists are never cleared in this class, so positions
-        /// accumulate if a load runs more than once on the same instance.
+        /// One list per tag, filled by LoadMaterialCount with the file position of the count that
+        /// follows each occurrence of that tag. The lists are never cleared in this class, so
+        /// positions accumulate if a load runs more than once on the same instance.
         /// </summary>
         private List<int> it_mat_a000_Offsets = new List<int>();
         private List<int> it_mat_a001_Offsets = new List<int>();
@@ -252,9 +252,9 @@ namespace WindowsFormsApplication1
             stream.Seek(materialStartOffset, SeekOrigin.Begin);
 
             // A zero count writes nothing, so entries pack from the section start in the order of
-            // these blocks, with no gap for skipped materials. File_Load finds each tag at any
-            // position, so reading back does not depend on this order. Each block's tag must stay
-            // paired with the same control as in Form4_Load, or a count is saved under another
+            // these blocks, with no gap for skipped materials. LoadMaterialCount finds each tag at
+            // any position, so reading back does not depend on this order. Each block's tag must
+            // stay paired with the same control as in Form4_Load, or a count is saved under another
             // material's tag.
             if (numericUpDown94.Value > 0)
             {
@@ -268,8 +268,8 @@ namespace WindowsFormsApplication1
                 // default Minimum of 0, so counts fit in an int and are never negative.
                 byte[] countBytes = BitConverter.GetBytes((int)numericUpDown94.Value);
                 // BitConverter returns the machine's byte order, which is little-endian here, so
-                // reversing gives the big-endian count File_Load expects. For example, 999 (0x3E7)
-                // is written as 00 00 03 E7.
+                // reversing gives the big-endian count LoadMaterialCount expects. For example, 999
+                // (0x3E7) is written as 00 00 03 E7.
                 Array.Reverse(countBytes);
                 // Leaves the stream at the start of the next entry. The following block writes
                 // there without seeking, so the running position is what packs the entries
@@ -612,54 +612,50 @@ namespace WindowsFormsApplication1
                 // every read.
                 byte[] buf = new byte[13];
                 byte[] val = new byte[4];
-                // Must stay equal to materialStartOffset, and scanLength must stay equal to
-                // zeroMaterials.Length (960 = 0x3C0). If the window that is read and the window that
-                // is cleared drift apart, the save either leaves old entries that the load can still
-                // find, or wipes bytes the load never showed.
-                int scanStart = 337880;
-                int scanLength = 960;
 
-                // Resolve offsets for each material format string
-                File_Load(stream, buf, val, it_mat_a000, it_mat_a000_Offsets, numericUpDown94, scanStart, scanLength);
-                File_Load(stream, buf, val, it_mat_a001, it_mat_a001_Offsets, numericUpDown83, scanStart, scanLength);
-                File_Load(stream, buf, val, it_mat_a002, it_mat_a002_Offsets, numericUpDown110, scanStart, scanLength);
-                File_Load(stream, buf, val, it_mat_a003, it_mat_a003_Offsets, numericUpDown115, scanStart, scanLength);
-                File_Load(stream, buf, val, it_mat_a004, it_mat_a004_Offsets, numericUpDown114, scanStart, scanLength);
-                File_Load(stream, buf, val, it_mat_a005, it_mat_a005_Offsets, numericUpDown84, scanStart, scanLength);
-                File_Load(stream, buf, val, it_mat_a006, it_mat_a006_Offsets, numericUpDown117, scanStart, scanLength);
-                File_Load(stream, buf, val, it_mat_a007, it_mat_a007_Offsets, numericUpDown109, scanStart, scanLength);
-                File_Load(stream, buf, val, it_mat_a008, it_mat_a008_Offsets, numericUpDown92, scanStart, scanLength);
-                File_Load(stream, buf, val, it_mat_a009, it_mat_a009_Offsets, numericUpDown119, scanStart, scanLength);
-                File_Load(stream, buf, val, it_mat_a010, it_mat_a010_Offsets, numericUpDown95, scanStart, scanLength);
-                File_Load(stream, buf, val, it_mat_a011, it_mat_a011_Offsets, numericUpDown89, scanStart, scanLength);
-                File_Load(stream, buf, val, it_mat_a012, it_mat_a012_Offsets, numericUpDown120, scanStart, scanLength);
-                File_Load(stream, buf, val, it_mat_a013, it_mat_a013_Offsets, numericUpDown108, scanStart, scanLength);
-                File_Load(stream, buf, val, it_mat_a014, it_mat_a014_Offsets, numericUpDown121, scanStart, scanLength);
-                File_Load(stream, buf, val, it_mat_a015, it_mat_a015_Offsets, numericUpDown88, scanStart, scanLength);
-                File_Load(stream, buf, val, it_mat_a016, it_mat_a016_Offsets, numericUpDown111, scanStart, scanLength);
-                File_Load(stream, buf, val, it_mat_a017, it_mat_a017_Offsets, numericUpDown107, scanStart, scanLength);
-                File_Load(stream, buf, val, it_mat_a018, it_mat_a018_Offsets, numericUpDown93, scanStart, scanLength);
-                File_Load(stream, buf, val, it_mat_a019, it_mat_a019_Offsets, numericUpDown113, scanStart, scanLength);
-                File_Load(stream, buf, val, it_mat_a020, it_mat_a020_Offsets, numericUpDown87, scanStart, scanLength);
-                File_Load(stream, buf, val, it_mat_a021, it_mat_a021_Offsets, numericUpDown91, scanStart, scanLength);
-                File_Load(stream, buf, val, it_mat_a022, it_mat_a022_Offsets, numericUpDown122, scanStart, scanLength);
-                File_Load(stream, buf, val, it_mat_a023, it_mat_a023_Offsets, numericUpDown123, scanStart, scanLength);
-                File_Load(stream, buf, val, it_mat_a024, it_mat_a024_Offsets, numericUpDown124, scanStart, scanLength);
-                File_Load(stream, buf, val, it_mat_a025, it_mat_a025_Offsets, numericUpDown90, scanStart, scanLength);
-                File_Load(stream, buf, val, it_mat_a026, it_mat_a026_Offsets, numericUpDown118, scanStart, scanLength);
-                File_Load(stream, buf, val, it_mat_a027, it_mat_a027_Offsets, numericUpDown125, scanStart, scanLength);
-                File_Load(stream, buf, val, it_mat_a028, it_mat_a028_Offsets, numericUpDown126, scanStart, scanLength);
-                File_Load(stream, buf, val, it_mat_a029, it_mat_a029_Offsets, numericUpDown127, scanStart, scanLength);
-                File_Load(stream, buf, val, it_mat_a030, it_mat_a030_Offsets, numericUpDown86, scanStart, scanLength);
-                File_Load(stream, buf, val, it_mat_a031, it_mat_a031_Offsets, numericUpDown112, scanStart, scanLength);
-                File_Load(stream, buf, val, it_mat_a032, it_mat_a032_Offsets, numericUpDown128, scanStart, scanLength);
-                File_Load(stream, buf, val, it_mat_a033, it_mat_a033_Offsets, numericUpDown129, scanStart, scanLength);
-                File_Load(stream, buf, val, it_mat_a034, it_mat_a034_Offsets, numericUpDown130, scanStart, scanLength);
-                File_Load(stream, buf, val, it_mat_a035, it_mat_a035_Offsets, numericUpDown96, scanStart, scanLength);
-                File_Load(stream, buf, val, it_mat_a036, it_mat_a036_Offsets, numericUpDown116, scanStart, scanLength);
-                File_Load(stream, buf, val, it_mat_a037, it_mat_a037_Offsets, numericUpDown131, scanStart, scanLength);
-                File_Load(stream, buf, val, it_mat_a038, it_mat_a038_Offsets, numericUpDown132, scanStart, scanLength);
-                File_Load(stream, buf, val, it_mat_a039, it_mat_a039_Offsets, numericUpDown85, scanStart, scanLength);
+                // Resolve offsets for each material tag. Each scan covers the same window that
+                // button2_Click clears, so the save leaves no old entry that the load can still
+                // find, and wipes no byte the load never showed.
+                LoadMaterialCount(stream, buf, val, it_mat_a000, it_mat_a000_Offsets, numericUpDown94, materialStartOffset, zeroMaterials.Length);
+                LoadMaterialCount(stream, buf, val, it_mat_a001, it_mat_a001_Offsets, numericUpDown83, materialStartOffset, zeroMaterials.Length);
+                LoadMaterialCount(stream, buf, val, it_mat_a002, it_mat_a002_Offsets, numericUpDown110, materialStartOffset, zeroMaterials.Length);
+                LoadMaterialCount(stream, buf, val, it_mat_a003, it_mat_a003_Offsets, numericUpDown115, materialStartOffset, zeroMaterials.Length);
+                LoadMaterialCount(stream, buf, val, it_mat_a004, it_mat_a004_Offsets, numericUpDown114, materialStartOffset, zeroMaterials.Length);
+                LoadMaterialCount(stream, buf, val, it_mat_a005, it_mat_a005_Offsets, numericUpDown84, materialStartOffset, zeroMaterials.Length);
+                LoadMaterialCount(stream, buf, val, it_mat_a006, it_mat_a006_Offsets, numericUpDown117, materialStartOffset, zeroMaterials.Length);
+                LoadMaterialCount(stream, buf, val, it_mat_a007, it_mat_a007_Offsets, numericUpDown109, materialStartOffset, zeroMaterials.Length);
+                LoadMaterialCount(stream, buf, val, it_mat_a008, it_mat_a008_Offsets, numericUpDown92, materialStartOffset, zeroMaterials.Length);
+                LoadMaterialCount(stream, buf, val, it_mat_a009, it_mat_a009_Offsets, numericUpDown119, materialStartOffset, zeroMaterials.Length);
+                LoadMaterialCount(stream, buf, val, it_mat_a010, it_mat_a010_Offsets, numericUpDown95, materialStartOffset, zeroMaterials.Length);
+                LoadMaterialCount(stream, buf, val, it_mat_a011, it_mat_a011_Offsets, numericUpDown89, materialStartOffset, zeroMaterials.Length);
+                LoadMaterialCount(stream, buf, val, it_mat_a012, it_mat_a012_Offsets, numericUpDown120, materialStartOffset, zeroMaterials.Length);
+                LoadMaterialCount(stream, buf, val, it_mat_a013, it_mat_a013_Offsets, numericUpDown108, materialStartOffset, zeroMaterials.Length);
+                LoadMaterialCount(stream, buf, val, it_mat_a014, it_mat_a014_Offsets, numericUpDown121, materialStartOffset, zeroMaterials.Length);
+                LoadMaterialCount(stream, buf, val, it_mat_a015, it_mat_a015_Offsets, numericUpDown88, materialStartOffset, zeroMaterials.Length);
+                LoadMaterialCount(stream, buf, val, it_mat_a016, it_mat_a016_Offsets, numericUpDown111, materialStartOffset, zeroMaterials.Length);
+                LoadMaterialCount(stream, buf, val, it_mat_a017, it_mat_a017_Offsets, numericUpDown107, materialStartOffset, zeroMaterials.Length);
+                LoadMaterialCount(stream, buf, val, it_mat_a018, it_mat_a018_Offsets, numericUpDown93, materialStartOffset, zeroMaterials.Length);
+                LoadMaterialCount(stream, buf, val, it_mat_a019, it_mat_a019_Offsets, numericUpDown113, materialStartOffset, zeroMaterials.Length);
+                LoadMaterialCount(stream, buf, val, it_mat_a020, it_mat_a020_Offsets, numericUpDown87, materialStartOffset, zeroMaterials.Length);
+                LoadMaterialCount(stream, buf, val, it_mat_a021, it_mat_a021_Offsets, numericUpDown91, materialStartOffset, zeroMaterials.Length);
+                LoadMaterialCount(stream, buf, val, it_mat_a022, it_mat_a022_Offsets, numericUpDown122, materialStartOffset, zeroMaterials.Length);
+                LoadMaterialCount(stream, buf, val, it_mat_a023, it_mat_a023_Offsets, numericUpDown123, materialStartOffset, zeroMaterials.Length);
+                LoadMaterialCount(stream, buf, val, it_mat_a024, it_mat_a024_Offsets, numericUpDown124, materialStartOffset, zeroMaterials.Length);
+                LoadMaterialCount(stream, buf, val, it_mat_a025, it_mat_a025_Offsets, numericUpDown90, materialStartOffset, zeroMaterials.Length);
+                LoadMaterialCount(stream, buf, val, it_mat_a026, it_mat_a026_Offsets, numericUpDown118, materialStartOffset, zeroMaterials.Length);
+                LoadMaterialCount(stream, buf, val, it_mat_a027, it_mat_a027_Offsets, numericUpDown125, materialStartOffset, zeroMaterials.Length);
+                LoadMaterialCount(stream, buf, val, it_mat_a028, it_mat_a028_Offsets, numericUpDown126, materialStartOffset, zeroMaterials.Length);
+                LoadMaterialCount(stream, buf, val, it_mat_a029, it_mat_a029_Offsets, numericUpDown127, materialStartOffset, zeroMaterials.Length);
+                LoadMaterialCount(stream, buf, val, it_mat_a030, it_mat_a030_Offsets, numericUpDown86, materialStartOffset, zeroMaterials.Length);
+                LoadMaterialCount(stream, buf, val, it_mat_a031, it_mat_a031_Offsets, numericUpDown112, materialStartOffset, zeroMaterials.Length);
+                LoadMaterialCount(stream, buf, val, it_mat_a032, it_mat_a032_Offsets, numericUpDown128, materialStartOffset, zeroMaterials.Length);
+                LoadMaterialCount(stream, buf, val, it_mat_a033, it_mat_a033_Offsets, numericUpDown129, materialStartOffset, zeroMaterials.Length);
+                LoadMaterialCount(stream, buf, val, it_mat_a034, it_mat_a034_Offsets, numericUpDown130, materialStartOffset, zeroMaterials.Length);
+                LoadMaterialCount(stream, buf, val, it_mat_a035, it_mat_a035_Offsets, numericUpDown96, materialStartOffset, zeroMaterials.Length);
+                LoadMaterialCount(stream, buf, val, it_mat_a036, it_mat_a036_Offsets, numericUpDown116, materialStartOffset, zeroMaterials.Length);
+                LoadMaterialCount(stream, buf, val, it_mat_a037, it_mat_a037_Offsets, numericUpDown131, materialStartOffset, zeroMaterials.Length);
+                LoadMaterialCount(stream, buf, val, it_mat_a038, it_mat_a038_Offsets, numericUpDown132, materialStartOffset, zeroMaterials.Length);
+                LoadMaterialCount(stream, buf, val, it_mat_a039, it_mat_a039_Offsets, numericUpDown85, materialStartOffset, zeroMaterials.Length);
             }
             finally
             {
@@ -672,7 +668,7 @@ namespace WindowsFormsApplication1
 
         // Scans the section byte by byte for the name tag; the big-endian count starts 14 bytes after the tag.
         // Every match is recorded; the shown value always comes from the first match.
-        private void File_Load(FileStream stream, byte[] buf, byte[] val, byte[] format, List<int> offsets, NumericUpDown control, int scanStart, int scanLength)
+        private void LoadMaterialCount(FileStream stream, byte[] buf, byte[] val, byte[] tag, List<int> offsets, NumericUpDown control, int scanStart, int scanLength)
         {
             // Tests every byte position rather than every 18th, so a tag is found wherever it sits
             // in the section. Each material scans all 960 positions, which makes 40 × 960 = 38,400
@@ -688,7 +684,7 @@ namespace WindowsFormsApplication1
                 // BitConverter.ToString renders each array as dash-separated hex, so the strings
                 // are equal exactly when all bytes match. buf must stay the same length as the
                 // tags for this to hold.
-                if (BitConverter.ToString(buf) == BitConverter.ToString(format))
+                if (BitConverter.ToString(buf) == BitConverter.ToString(tag))
                 {
                     // The count starts 14 bytes after the first byte of the tag: 13 tag bytes plus
                     // the one skipped byte, matching the layout button2_Click writes. For example,
