@@ -1511,16 +1511,16 @@ namespace WindowsFormsApplication1
                 comboBox4.Items.Add("None");
                 fileStream.Seek(192940L, SeekOrigin.Begin);
                 fileStream.Read(slotTestByte, 0, 4);
-                getEquippedAccessory(ref comboBox1);
+                getEquippedAccessory(comboBox1);
                 fileStream.Seek(192944L, SeekOrigin.Begin);
                 fileStream.Read(slotTestByte, 0, 4);
-                getEquippedAccessory(ref comboBox2);
+                getEquippedAccessory(comboBox2);
                 fileStream.Seek(192948L, SeekOrigin.Begin);
                 fileStream.Read(slotTestByte, 0, 4);
-                getEquippedAccessory(ref comboBox3);
+                getEquippedAccessory(comboBox3);
                 fileStream.Seek(192952L, SeekOrigin.Begin);
                 fileStream.Read(slotTestByte, 0, 4);
-                getEquippedAccessory(ref comboBox4);
+                getEquippedAccessory(comboBox4);
             }
             finally
             {
@@ -1532,10 +1532,10 @@ namespace WindowsFormsApplication1
         {
             var fileStream = new FileStream(tempPath + "\\APP.DAT", FileMode.Open, FileAccess.Write);
             fileStream.Seek(192940L, SeekOrigin.Begin);
-            writeAccessorySlot(ref comboBox1, ref fileStream);
-            writeAccessorySlot(ref comboBox2, ref fileStream);
-            writeAccessorySlot(ref comboBox3, ref fileStream);
-            writeAccessorySlot(ref comboBox4, ref fileStream);
+            writeAccessorySlot(comboBox1, fileStream);
+            writeAccessorySlot(comboBox2, fileStream);
+            writeAccessorySlot(comboBox3, fileStream);
+            writeAccessorySlot(comboBox4, fileStream);
             fileStream.Close();
             Close();
         }
@@ -1883,7 +1883,7 @@ namespace WindowsFormsApplication1
             accessoriesInInventoryList.Add("Empty");
         }
 
-        private void getEquippedAccessory(ref ComboBox comboBoxName)
+        private void getEquippedAccessory(ComboBox comboBoxName)
         {
             if (BitConverter.ToString(slotTestByte) == BitConverter.ToString(accIn0000))
                 comboBoxName.SelectedIndex = 0;
@@ -2490,7 +2490,7 @@ namespace WindowsFormsApplication1
             comboBoxName.SelectedIndex = 300;
         }
 
-        private void writeAccessorySlot(ref ComboBox comboBoxName, ref FileStream fileStreamName)
+        private void writeAccessorySlot(ComboBox comboBoxName, FileStream fileStreamName)
         {
             if (comboBoxName.SelectedIndex == -1)
                 fileStreamName.Seek(4L, SeekOrigin.Current);

@@ -1504,22 +1504,22 @@ namespace WindowsFormsApplication1
                 APPDAT.Read(slotTestByte, 0, 4);
                 // The comboboxes must be filled before this call, because setting SelectedIndex past
                 // Items.Count - 1 throws ArgumentOutOfRangeException.
-                getEquippedAccessory(ref comboBox1);
+                getEquippedAccessory(comboBox1);
 
                 // Equipped accessory slot 2.
                 APPDAT.Seek(0x038A50, SeekOrigin.Begin);
                 APPDAT.Read(slotTestByte, 0, 4);
-                getEquippedAccessory(ref comboBox2);
+                getEquippedAccessory(comboBox2);
 
                 // Equipped accessory slot 3.
                 APPDAT.Seek(0x038A54, SeekOrigin.Begin);
                 APPDAT.Read(slotTestByte, 0, 4);
-                getEquippedAccessory(ref comboBox3);
+                getEquippedAccessory(comboBox3);
 
                 // Equipped accessory slot 4.
                 APPDAT.Seek(0x038A58, SeekOrigin.Begin);
                 APPDAT.Read(slotTestByte, 0, 4);
-                getEquippedAccessory(ref comboBox4);
+                getEquippedAccessory(comboBox4);
             }
             finally
             {
@@ -1539,16 +1539,16 @@ namespace WindowsFormsApplication1
             // This is the only seek. Slots 2 to 4 land at 0x038A50, 0x038A54 and 0x038A58 because
             // each writeAccessorySlot call moves the position on by 4. Keep the four calls in slot
             // order, which matches the offsets the load handler reads.
-            writeAccessorySlot(ref comboBox1, ref APPDAT);
+            writeAccessorySlot(comboBox1, APPDAT);
 
             // Equipped accessory slot 2.
-            writeAccessorySlot(ref comboBox2, ref APPDAT);
+            writeAccessorySlot(comboBox2, APPDAT);
 
             // Equipped accessory slot 3.
-            writeAccessorySlot(ref comboBox3, ref APPDAT);
+            writeAccessorySlot(comboBox3, APPDAT);
 
             // Equipped accessory slot 4
-            writeAccessorySlot(ref comboBox4, ref APPDAT);
+            writeAccessorySlot(comboBox4, APPDAT);
 
             // Close flushes the buffered slot bytes to the file before the form goes away.
             APPDAT.Close();
@@ -2242,7 +2242,7 @@ namespace WindowsFormsApplication1
             }
         }
         // Part of the VanilleAccessorySelector_Load event for selecting the equipped accessory in one of the accessory slot comboboxes.
-        private void getEquippedAccessory(ref ComboBox comboBoxName)
+        private void getEquippedAccessory(ComboBox comboBoxName)
         {
             // The four bytes read from an equipped slot are a record position, high byte first: 00
             // 00 01 05 is 0x0105, so index 261 is selected. Only 0 to 299 and FF FF FF FF are
@@ -3456,7 +3456,7 @@ namespace WindowsFormsApplication1
             }
         }
         // Part of button1_Click event for writing what is selected in one of the accessory slot comboboxses to the APP.DAT file.
-        private void writeAccessorySlot(ref ComboBox comboBoxName, ref FileStream fileStreamName)
+        private void writeAccessorySlot(ComboBox comboBoxName, FileStream fileStreamName)
         {
             // Index N writes N as four bytes, high byte first, so index 261 writes 00 00 01 05,
             // and index 300 writes the empty-slot value. The caller counts on the stream moving on
