@@ -870,7 +870,7 @@ namespace WindowsFormsApplication1
 
         public byte[] nullSlotTest = new byte[11];
 
-        private byte[] accSlotEmpty = { 255, byte.MaxValue, byte.MaxValue, byte.MaxValue };
+        private byte[] accSlotEmpty = { 255, 255, 255, 255 };
 
         private byte[] accIn0000 = new byte[4];
 
@@ -1382,7 +1382,7 @@ namespace WindowsFormsApplication1
 
         private byte[] accIn00FE = { 0, 0, 0, 254 };
 
-        private byte[] accIn00FF = { 0, 0, 0, byte.MaxValue };
+        private byte[] accIn00FF = { 0, 0, 0, 255 };
 
         private byte[] accIn0100 = { 0, 0, 1, 0 };
 
@@ -1486,8 +1486,7 @@ namespace WindowsFormsApplication1
             var fileStream = new FileStream(tempPath + "\\APP.DAT", FileMode.Open, FileAccess.Read);
             try
             {
-                int num = 365888;
-                fileStream.Seek(num, SeekOrigin.Begin);
+                fileStream.Seek(365888L, SeekOrigin.Begin);
                 accessoriesInInventoryList.Clear();
                 for (int index = 0; index < 300; ++index)
                 {

@@ -1446,10 +1446,9 @@ namespace WindowsFormsApplication1
             try
             {
                 // Start with the Accessory file slots, seek to the first one.
-                int offset = 0x059540;
                 // Record 0 of the 300-record inventory block. The equipped-slot values read below
                 // count through these records in this order.
-                APPDAT.Seek(offset, SeekOrigin.Begin);
+                APPDAT.Seek(0x059540, SeekOrigin.Begin);
                 // Clear the accessory box items List.
                 accessoriesInInventoryList.Clear();
                 // Read through our accessories, check to see what they are and add them to the accessoriesInInventoryList List.
