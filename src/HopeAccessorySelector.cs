@@ -1877,9 +1877,8 @@ namespace WindowsFormsApplication1
                 accessoriesInInventoryList.Add("acc_086_000");
             if (BitConverter.ToString(accessoryReadTest) == BitConverter.ToString(acc_087_000_T2))
                 accessoriesInInventoryList.Add("acc_087_000");
-            if (BitConverter.ToString(accessoryReadTest) != BitConverter.ToString(acc_Empty))
-                return;
-            accessoriesInInventoryList.Add("Empty");
+            if (BitConverter.ToString(accessoryReadTest) == BitConverter.ToString(acc_Empty))
+                accessoriesInInventoryList.Add("Empty");
         }
 
         private void getEquippedAccessory(ComboBox comboBoxName)
@@ -2484,9 +2483,8 @@ namespace WindowsFormsApplication1
                 comboBoxName.SelectedIndex = 298;
             if (BitConverter.ToString(slotTestByte) == BitConverter.ToString(accIn012B))
                 comboBoxName.SelectedIndex = 299;
-            if (BitConverter.ToString(slotTestByte) != BitConverter.ToString(accSlotEmpty))
-                return;
-            comboBoxName.SelectedIndex = 300;
+            if (BitConverter.ToString(slotTestByte) == BitConverter.ToString(accSlotEmpty))
+                comboBoxName.SelectedIndex = 300;
         }
 
         private void writeAccessorySlot(ComboBox comboBoxName, FileStream fileStreamName)
@@ -3093,9 +3091,8 @@ namespace WindowsFormsApplication1
                 fileStreamName.Write(accIn012A, 0, 4);
             if (comboBoxName.SelectedIndex == 299)
                 fileStreamName.Write(accIn012B, 0, 4);
-            if (comboBoxName.SelectedIndex != 300)
-                return;
-            fileStreamName.Write(accSlotEmpty, 0, 4);
+            if (comboBoxName.SelectedIndex == 300)
+                fileStreamName.Write(accSlotEmpty, 0, 4);
         }
 
         protected override void Dispose(bool disposing)
